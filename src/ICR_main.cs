@@ -78,6 +78,8 @@ namespace ICR
                 // Blobs narrower or shorter than 10 pixels are dropped.
                 blobCounter.MinHeight = 10;
                 blobCounter.MinWidth = 10;
+                // Near-white pixels, 240 to 255 before the inversion, are background.
+                blobCounter.BackgroundThreshold = Color.FromArgb(15, 15, 15);
                 blobCounter.ProcessImage(grayImage);
 
                 rects = blobCounter.GetObjectsRectangles();
@@ -107,7 +109,7 @@ namespace ICR
 
                     g.DrawImage(image, 0, 0, rct, GraphicsUnit.Pixel);
                     // The file name is the blob index, which Nacti later reads back as i.txt.
-                    bmp.Save(dlg.SelectedPath + "\\" + i + ".jpg");
+                    bmp.Save(Path.Combine(dlg.SelectedPath, i + ".jpg"));
 
                     i++;
                 }
@@ -126,7 +128,7 @@ namespace ICR
                 // index becomes the letter position.
                 for (int i = 0; i < rects.Length; i++)
                 {
-                    StreamReader sr = new StreamReader(dlg.SelectedPath + "\\" + i.ToString() + ".txt");
+                    StreamReader sr = new StreamReader(Path.Combine(dlg.SelectedPath, i.ToString() + ".txt"));
                     String line = "";
 
 
