@@ -145,7 +145,7 @@ namespace ICR
                 }
             }
 
-            dataGridView1.DataSource = Znaky;
+            dataGridView1.DataSource = Znaky.ToList();
         }
 
         private void Vyhledej(object sender, EventArgs e)
