@@ -1,6 +1,6 @@
-// Stand-in for AForge.Imaging.BlobCounter of AForge.NET: finds the groups of pixels brighter than the background of an
-// 8-bit grayscale image that touch at a side or a corner, and hands their bounding rectangles over
-// in reading order, from left to right.
+// Stand-in for AForge.Imaging.BlobCounter of AForge.NET: finds the groups of pixels of an 8-bit
+// grayscale image that are brighter than the background and touch at a side or a corner, and hands
+// their bounding rectangles over in reading order, from left to right.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

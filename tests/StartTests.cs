@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -10,6 +11,7 @@ namespace ICR.Tests
 {
     public class StartTests
     {
+        // Program.Main opens the window "ICR", whose dictionary holds every line of small.txt.
         [Fact]
         public void Start()
         {
@@ -22,8 +24,8 @@ namespace ICR.Tests
             {
                 timer.Stop();
                 started = Application.OpenForms.OfType<ICR_main>().Last();
-                IEnumerable slovnik = (IEnumerable)typeof(ICR_main).GetField("Slovnik", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(started);
-                read = slovnik.Cast<object>().Select(o => (string)o.GetType().GetProperty("Text").GetValue(o)).ToArray();
+                FieldInfo slovnik = typeof(ICR_main).GetField("Slovnik", BindingFlags.NonPublic | BindingFlags.Instance);
+                read = ((IEnumerable)slovnik.GetValue(started)).Cast<object>().Select(o => (string)o.GetType().GetProperty("Text").GetValue(o)).ToArray();
                 started.Close();
             };
             timer.Start();
