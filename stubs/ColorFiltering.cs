@@ -1,6 +1,5 @@
 // Stand-in for AForge.Imaging.Filters.ColorFiltering of AForge.NET: keeps the pixels whose red,
 // green and blue all lie in their ranges and paints every other pixel black.
-using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using AForge.Imaging;
@@ -24,9 +23,7 @@ namespace AForge.Imaging.Filters
             {
                 UnmanagedImage pixels = new UnmanagedImage(source);
                 byte[] bytes = pixels.ReadBytes();
-                int size = pixels.BytesPerPixel;
-                if (size != 3 && size != 4)
-                    throw new NotSupportedException("Unsupported pixel format: " + image.PixelFormat);
+                int size = pixels.ColorBytesPerPixel();
 
                 for (int y = 0; y < pixels.Height; y++)
                 {

@@ -1,6 +1,5 @@
 // Stand-in for AForge.Imaging.Filters.GrayscaleBT709 of AForge.NET: 8-bit grayscale by the BT.709
 // weights, 0.2125 R + 0.7154 G + 0.0721 B.
-using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using AForge.Imaging;
@@ -12,10 +11,7 @@ namespace AForge.Imaging.Filters
         // The source holds 24 or 32 bits a pixel, stored B, G, R[, A].
         public UnmanagedImage Apply(UnmanagedImage image)
         {
-            int size = image.BytesPerPixel;
-            if (size != 3 && size != 4)
-                throw new NotSupportedException("Unsupported pixel format: " + image.PixelFormat);
-
+            int size = image.ColorBytesPerPixel();
             UnmanagedImage result = new UnmanagedImage(image.Width, image.Height);
             byte[] source = image.ReadBytes();
             byte[] target = new byte[result.Stride * result.Height];

@@ -47,6 +47,14 @@ namespace AForge.Imaging
             get { return Image.GetPixelFormatSize(PixelFormat) / 8; }
         }
 
+        // For the colour filters: 3 or 4, as pixels of 24 or 32 bits stored B, G, R[, A].
+        internal int ColorBytesPerPixel()
+        {
+            if (BytesPerPixel != 3 && BytesPerPixel != 4)
+                throw new NotSupportedException("Unsupported pixel format: " + PixelFormat);
+            return BytesPerPixel;
+        }
+
         // All rows, Stride bytes each.
         internal byte[] ReadBytes()
         {
