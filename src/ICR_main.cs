@@ -53,7 +53,7 @@ namespace ICR
 
         /// <summary>
         /// This sets rects, which saving, loading and searching all index, so it must run first.
-        /// Until it does, rects is null.
+        /// Until it does, rects is null and they do nothing.
         /// </summary>
         private void Detekce_Znaku(object sender, EventArgs e)
         {
@@ -83,6 +83,9 @@ namespace ICR
                 blobCounter.ProcessImage(grayImage);
 
                 rects = blobCounter.GetObjectsRectangles();
+                grayImage.Dispose();
+                image.Dispose();
+                srcImage.Dispose();
 
                 lNalezeno.Text = rects.Length.ToString();
             }
@@ -92,7 +95,7 @@ namespace ICR
         {
             FolderBrowserDialog dlg = new FolderBrowserDialog();
 
-            if (DialogResult.OK == dlg.ShowDialog())
+            if (rects != null && DialogResult.OK == dlg.ShowDialog())
             {
                 System.Drawing.Bitmap srcImage = new System.Drawing.Bitmap(pbNahled.Image);
                 System.Drawing.Bitmap image = null;
@@ -110,9 +113,13 @@ namespace ICR
                     g.DrawImage(image, 0, 0, rct, GraphicsUnit.Pixel);
                     // The file name is the blob index, which Nacti later reads back as i.txt.
                     bmp.Save(Path.Combine(dlg.SelectedPath, i + ".jpg"));
+                    g.Dispose();
+                    bmp.Dispose();
 
                     i++;
                 }
+                image.Dispose();
+                srcImage.Dispose();
             }
         }
 
@@ -120,7 +127,7 @@ namespace ICR
         {
             FolderBrowserDialog dlg = new FolderBrowserDialog();
 
-            if (DialogResult.OK == dlg.ShowDialog())
+            if (rects != null && DialogResult.OK == dlg.ShowDialog())
             {
                 Znaky.Clear();
 
@@ -128,20 +135,23 @@ namespace ICR
                 // index becomes the letter position.
                 for (int i = 0; i < rects.Length; i++)
                 {
-                    StreamReader sr = new StreamReader(Path.Combine(dlg.SelectedPath, i.ToString() + ".txt"));
-                    String line = "";
-
-
-                    while (line != null)
+                    using (StreamReader sr = new StreamReader(Path.Combine(dlg.SelectedPath, i.ToString() + ".txt")))
                     {
-                        line = sr.ReadLine();
-                        if (line != null)
+                        String line = "";
+
+
+                        while (line != null)
                         {
-                            string[] radek = line.Trim().Split(';');
-                            Znaky.Add(new Znak(radek[0], i, Convert.ToDouble(radek[1])));
+                            line = sr.ReadLine();
+                            // Blank lines hold no guess.
+                            if (!String.IsNullOrWhiteSpace(line))
+                            {
+                                string[] radek = line.Trim().Split(';');
+                                Znaky.Add(new Znak(radek[0], i, Convert.ToDouble(radek[1])));
+                            }
                         }
+                        sr.Close();
                     }
-                    sr.Close();
                 }
             }
 
@@ -150,6 +160,9 @@ namespace ICR
 
         private void Vyhledej(object sender, EventArgs e)
         {
+            if (rects == null)
+                return;
+
             List<Slovo> NalezeneSlovo = new List<Slovo>();
             // Only words with exactly one letter per blob qualify, so Substring(pozice, 1) stays
             // in range.

@@ -14,7 +14,7 @@ namespace AForge.Imaging
         internal readonly int Height;
         internal readonly int Stride;
         internal readonly PixelFormat PixelFormat;
-        private readonly bool owned;
+        private bool owned;
 
         public UnmanagedImage(BitmapData bitmapData)
         {
@@ -40,6 +40,15 @@ namespace AForge.Imaging
         {
             if (owned)
                 Marshal.FreeHGlobal(ImageData);
+        }
+
+        // Frees the allocated block at once instead of at finalization.
+        public void Dispose()
+        {
+            if (owned)
+                Marshal.FreeHGlobal(ImageData);
+            owned = false;
+            GC.SuppressFinalize(this);
         }
 
         internal int BytesPerPixel

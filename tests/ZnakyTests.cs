@@ -49,6 +49,22 @@ namespace ICR.Tests
             }
         }
 
+        // Before any detection there is nothing to save, load or search: no file, no row.
+        [Fact]
+        public void BeforeDetectionNothingHappens()
+        {
+            using (ICR_main form = Uzivatel.Otevri())
+            {
+                string folder = Uzivatel.NovaSlozka();
+                Uzivatel.Klikni(form, "btnSave", d => Uzivatel.VyberSlozku(d, folder));
+                Assert.Empty(Directory.GetFiles(folder));
+                Nacti(form, Odhady);
+                Uzivatel.Prvek<Button>(form, "btnVyhledat").PerformClick();
+                Assert.Empty(Radky(form, "dataGridView1"));
+                Assert.Empty(Radky(form, "dataGridView2"));
+            }
+        }
+
         [Fact]
         public void SearchKeepsWordsThatFitTheGuesses()
         {
