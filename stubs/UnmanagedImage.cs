@@ -38,8 +38,7 @@ namespace AForge.Imaging
 
         ~UnmanagedImage()
         {
-            if (owned)
-                Marshal.FreeHGlobal(ImageData);
+            Dispose();
         }
 
         // Frees the allocated block at once instead of at finalization.
